@@ -5,289 +5,788 @@ namespace CClassLStep
 {
     public partial class LStep
     {
+        public int Connect()
+        {
+            return LSX_Connect(m_nLSID);
+        }
+
+        public int ConnectSimpleW(int AnInterfaceType, [MarshalAs(UnmanagedType.LPTStr)] string AComName, int ABaudRate, [MarshalAs(UnmanagedType.Bool)] bool AShowProt)
+        {
+            return LSX_ConnectSimpleW(m_nLSID, AnInterfaceType, AComName, ABaudRate, AShowProt);
+        }
+
+        public int ConnectExW(ref TLS_ControlInitParW AControlInitPar)
+        {
+            return LSX_ConnectExW(m_nLSID, ref AControlInitPar);
+        }
+
+        public int Disconnect()
+        {
+            return LSX_Disconnect(m_nLSID);
+        }
+
+        public int LoadConfigW([MarshalAs(UnmanagedType.LPTStr)] string FileName)
+        {
+            return LSX_LoadConfigW(m_nLSID, FileName);
+        }
+
+        public int SaveConfigW([MarshalAs(UnmanagedType.LPTStr)] string FileName)
+        {
+            return LSX_SaveConfigW(m_nLSID, FileName);
+        }
+
+        public int MoveAbs(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.Bool)] bool Wait)
+        {
+            return LSX_MoveAbs(m_nLSID, X, Y, Z, A, Wait);
+        }
+
+        public int MoveRel(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.Bool)] bool Wait)
+        {
+            return LSX_MoveRel(m_nLSID, X, Y, Z, A, Wait);
+        }
+
+        public int Calibrate()
+        {
+            return LSX_Calibrate(m_nLSID);
+        }
+
+        public int RMeasure()
+        {
+            return LSX_RMeasure(m_nLSID);
+        }
+
+        public int SetPitch(double X, double Y, double Z, double A)
+        {
+            return LSX_SetPitch(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetPos(double X, double Y, double Z, double A)
+        {
+            return LSX_SetPos(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetActiveAxes(int Flags)
+        {
+            return LSX_SetActiveAxes(m_nLSID, Flags);
+        }
+
+        public int SetVel(double X, double Y, double Z, double A)
+        {
+            return LSX_SetVel(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetAccel(double X, double Y, double Z, double A)
+        {
+            return LSX_SetAccel(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetRoomAccelJerk(double value)
+        {
+            return LSX_SetRoomAccelJerk(m_nLSID, value);
+        }
+
+        public int GetRoomAccelJerk(ref double value)
+        {
+            return LSX_GetRoomAccelJerk(m_nLSID, ref value);
+        }
+
+        public int SetRoomDecelJerk(double value)
+        {
+            return LSX_SetRoomDecelJerk(m_nLSID, value);
+        }
+
+        public int GetRoomDecelJerk(ref double value)
+        {
+            return LSX_GetRoomDecelJerk(m_nLSID, ref value);
+        }
+
+        public int SetRoomStopJerk(double value)
+        {
+            return LSX_SetRoomStopJerk(m_nLSID, value);
+        }
+
+        public int GetRoomStopJerk(ref double value)
+        {
+            return LSX_GetRoomStopJerk(m_nLSID, ref value);
+        }
+
+        public int SetRoomAccel(double value)
+        {
+            return LSX_SetRoomAccel(m_nLSID, value);
+        }
+
+        public int GetRoomAccel(ref double value)
+        {
+            return LSX_GetRoomAccel(m_nLSID, ref value);
+        }
+
+        public int SetRoomDecel(double value)
+        {
+            return LSX_SetRoomDecel(m_nLSID, value);
+        }
+
+        public int GetRoomDecel(ref double value)
+        {
+            return LSX_GetRoomDecel(m_nLSID, ref value);
+        }
+
+        public int SetRoomStopDecel(double value)
+        {
+            return LSX_SetRoomStopDecel(m_nLSID, value);
+        }
+
+        public int GetRoomStopDecel(ref double value)
+        {
+            return LSX_GetRoomStopDecel(m_nLSID, ref value);
+        }
+
+        public int SetRoomVel(double value)
+        {
+            return LSX_SetRoomVel(m_nLSID, value);
+        }
+
+        public int GetRoomVel(ref double value)
+        {
+            return LSX_GetRoomVel(m_nLSID, ref value);
+        }
+
+        public int SetReduction(double X, double Y, double Z, double A)
+        {
+            return LSX_SetReduction(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetDelay(int Delay)
+        {
+            return LSX_SetDelay(m_nLSID, Delay);
+        }
+
+        public int SetSwitchPolarity(int XP, int YP, int ZP, int AP)
+        {
+            return LSX_SetSwitchPolarity(m_nLSID, XP, YP, ZP, AP);
+        }
+
+        public int SetSwitchActive(int XA, int YA, int ZA, int AA)
+        {
+            return LSX_SetSwitchActive(m_nLSID, XA, YA, ZA, AA);
+        }
+
+        public int SetJoystickOn([MarshalAs(UnmanagedType.Bool)] bool PositionCount, [MarshalAs(UnmanagedType.Bool)] bool Encoder)
+        {
+            return LSX_SetJoystickOn(m_nLSID, PositionCount, Encoder);
+        }
+
+        public int SetJoystickOff()
+        {
+            return LSX_SetJoystickOff(m_nLSID);
+        }
+
+        public int SoftwareReset()
+        {
+            return LSX_SoftwareReset(m_nLSID);
+        }
+
+        public int SetDigitalOutput(int Index, [MarshalAs(UnmanagedType.Bool)] bool Value)
+        {
+            return LSX_SetDigitalOutput(m_nLSID, Index, Value);
+        }
+
+        public int GetDigitalInputs(ref int Value)
+        {
+            return LSX_GetDigitalInputs(m_nLSID, ref Value);
+        }
+
+        public int SetAnalogOutput(int Index, int Value)
+        {
+            return LSX_SetAnalogOutput(m_nLSID, Index, Value);
+        }
+
+        public int GetAnalogInput(int Index, ref int Value)
+        {
+            return LSX_GetAnalogInput(m_nLSID, Index, ref Value);
+        }
+
+        public int SetLimit(int Axis, double MinRange, double MaxRange)
+        {
+            return LSX_SetLimit(m_nLSID, Axis, MinRange, MaxRange);
+        }
+
+        public int SetLimitControl(int Axis, [MarshalAs(UnmanagedType.Bool)] bool Active)
+        {
+            return LSX_SetLimitControl(m_nLSID, Axis, Active);
+        }
+
+        public int GetPos(ref double X, ref double Y, ref double Z, ref double A)
+        {
+            return LSX_GetPos(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int GetStatusW([MarshalAs(UnmanagedType.LPTStr)] string Stat, int MaxLen)
+        {
+            return LSX_GetStatusW(m_nLSID, Stat, MaxLen);
+        }
+
+        public int GetEncoderMask(ref int Flags)
+        {
+            return LSX_GetEncoderMask(m_nLSID, ref Flags);
+        }
+
+        public int StopAxes()
+        {
+            return LSX_StopAxes(m_nLSID);
+        }
+
+        public int SetAbortFlag()
+        {
+            return LSX_SetAbortFlag(m_nLSID);
+        }
+
+        public int MoveRelSingleAxis(int Axis, double Value, [MarshalAs(UnmanagedType.Bool)] bool Wait)
+        {
+            return LSX_MoveRelSingleAxis(m_nLSID, Axis, Value, Wait);
+        }
+
+        public int MoveAbsSingleAxis(int Axis, double Value, [MarshalAs(UnmanagedType.Bool)] bool Wait)
+        {
+            return LSX_MoveAbsSingleAxis(m_nLSID, Axis, Value, Wait);
+        }
+
+        public int MoveSequence(int nMode, [MarshalAs(UnmanagedType.Bool)] bool Wait)
+        {
+            return LSX_MoveSequence(m_nLSID, nMode, Wait);
+        }
+
+        public int SetControlPars()
+        {
+            return LSX_SetControlPars(m_nLSID);
+        }
+
+        public int SetMotorCurrent(double X, double Y, double Z, double A)
+        {
+            return LSX_SetMotorCurrent(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetMotorAutoKommCurrent(double X, double Y, double Z, double A)
+        {
+            return LSX_SetMotorAutoKommCurrent(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetMotorAutoKommCurrent(ref double X, ref double Y, ref double Z, ref double A)
+        {
+            return LSX_GetMotorAutoKommCurrent(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int SetMotorpeakCurrent(double X, double Y, double Z, double A)
+        {
+            return LSX_SetMotorpeakCurrent(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetMotorpeakCurrent(ref double X, ref double Y, ref double Z, ref double A)
+        {
+            return LSX_GetMotorpeakCurrent(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int SetMotorpeakCurrentTime(int X, int Y, int Z, int A)
+        {
+            return LSX_SetMotorpeakCurrentTime(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetMotorpeakCurrentTime(ref int X, ref int Y, ref int Z, ref int A)
+        {
+            return LSX_GetMotorpeakCurrentTime(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int SetMotorIITCheck([MarshalAs(UnmanagedType.Bool)] bool X, [MarshalAs(UnmanagedType.Bool)] bool Y, [MarshalAs(UnmanagedType.Bool)] bool Z, [MarshalAs(UnmanagedType.Bool)] bool A)
+        {
+            return LSX_SetMotorIITCheck(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetMotorIITCheck([MarshalAs(UnmanagedType.Bool)] ref bool X, [MarshalAs(UnmanagedType.Bool)] ref bool Y, [MarshalAs(UnmanagedType.Bool)] ref bool Z, [MarshalAs(UnmanagedType.Bool)] ref bool A)
+        {
+            return LSX_GetMotorIITCheck(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int SetVelSingleAxis(int Axis, double Vel)
+        {
+            return LSX_SetVelSingleAxis(m_nLSID, Axis, Vel);
+        }
+
+        public int SetAccelSingleAxis(int Axis, double Accel)
+        {
+            return LSX_SetAccelSingleAxis(m_nLSID, Axis, Accel);
+        }
+
+        public int CalibrateEx(int Flags)
+        {
+            return LSX_CalibrateEx(m_nLSID, Flags);
+        }
+
+        public int RMeasureEx(int Flags)
+        {
+            return LSX_RMeasureEx(m_nLSID, Flags);
+        }
+
+        public int SetShowProt([MarshalAs(UnmanagedType.Bool)] bool ShowProt)
+        {
+            return LSX_SetShowProt(m_nLSID, ShowProt);
+        }
+
+        public int GetAnalogInputs2(ref int PT100, ref int MV, ref int V24)
+        {
+            return LSX_GetAnalogInputs2(m_nLSID, ref PT100, ref MV, ref V24);
+        }
+
+        public int SendStringW([MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] string Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut)
+        {
+            return LSX_SendStringW(m_nLSID, Str, Ret, MaxLen, ReadLine, TimeOut);
+        }
+
+        public int SetSpeedPoti([MarshalAs(UnmanagedType.Bool)] bool SpeedPoti)
+        {
+            return LSX_SetSpeedPoti(m_nLSID, SpeedPoti);
+        }
+
+        public int SetTVRMode(int XT, int YT, int ZT, int AT)
+        {
+            return LSX_SetTVRMode(m_nLSID, XT, YT, ZT, AT);
+        }
+
+        public int SetAutoStatus(int Value)
+        {
+            return LSX_SetAutoStatus(m_nLSID, Value);
+        }
+
+        public int GetStatusAxisW([MarshalAs(UnmanagedType.LPTStr)] string StatusAxisStr, int MaxLen)
+        {
+            return LSX_GetStatusAxisW(m_nLSID, StatusAxisStr, MaxLen);
+        }
+
+        public int SetDigIO_Off(int Index)
+        {
+            return LSX_SetDigIO_Off(m_nLSID, Index);
+        }
+
+        public int SetDigIO_Polarity(int Index, [MarshalAs(UnmanagedType.Bool)] bool High)
+        {
+            return LSX_SetDigIO_Polarity(m_nLSID, Index, High);
+        }
+
+        public int SetDigIO_EmergencyStop(int Index)
+        {
+            return LSX_SetDigIO_EmergencyStop(m_nLSID, Index);
+        }
+
+        public int SetDigIO_Distance(int Index, [MarshalAs(UnmanagedType.Bool)] bool Fkt, double Dist, int Axis)
+        {
+            return LSX_SetDigIO_Distance(m_nLSID, Index, Fkt, Dist, Axis);
+        }
+
+        public int SetDimensions(int XD, int YD, int ZD, int AD)
+        {
+            return LSX_SetDimensions(m_nLSID, XD, YD, ZD, AD);
+        }
+
+        public int MoveRelShort()
+        {
+            return LSX_MoveRelShort(m_nLSID);
+        }
+
+        public int SetEncoderPeriod(double X, double Y, double Z, double A)
+        {
+            return LSX_SetEncoderPeriod(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetJoystickDir(int XD, int YD, int ZD, int AD)
+        {
+            return LSX_SetJoystickDir(m_nLSID, XD, YD, ZD, AD);
+        }
+
+        public int SetEncoderMask(int Value)
+        {
+            return LSX_SetEncoderMask(m_nLSID, Value);
+        }
+
+        public int SetGear(double X, double Y, double Z, double A)
+        {
+            return LSX_SetGear(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetHandWheelOn([MarshalAs(UnmanagedType.Bool)] bool PositionCount, [MarshalAs(UnmanagedType.Bool)] bool Encoder)
+        {
+            return LSX_SetHandWheelOn(m_nLSID, PositionCount, Encoder);
+        }
+
+        public int SetHandWheelOff()
+        {
+            return LSX_SetHandWheelOff(m_nLSID);
+        }
+
+        public int SetFactorTVR(double X, double Y, double Z, double A)
+        {
+            return LSX_SetFactorTVR(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetController(int XC, int YC, int ZC, int AC)
+        {
+            return LSX_SetController(m_nLSID, XC, YC, ZC, AC);
+        }
+
+        public int SetControllerCall(int CtrCall)
+        {
+            return LSX_SetControllerCall(m_nLSID, CtrCall);
+        }
+
+        public int SetControllerSteps(double X, double Y, double Z, double A)
+        {
+            return LSX_SetControllerSteps(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetControllerFactor(double X, double Y, double Z, double A)
+        {
+            return LSX_SetControllerFactor(m_nLSID, X, Y, Z, A);
+        }
+
+        public int SetControllerTWDelay(int CtrTWDelay)
+        {
+            return LSX_SetControllerTWDelay(m_nLSID, CtrTWDelay);
+        }
+
+        public int SetEncoderRefSignal(int XR, int YR, int ZR, int AR)
+        {
+            return LSX_SetEncoderRefSignal(m_nLSID, XR, YR, ZR, AR);
+        }
+
+        public int SetEncoderPosition([MarshalAs(UnmanagedType.Bool)] bool Value)
+        {
+            return LSX_SetEncoderPosition(m_nLSID, Value);
+        }
+
+        public int GetVersionStrW([MarshalAs(UnmanagedType.LPTStr)] string Vers, int MaxLen)
+        {
+            return LSX_GetVersionStrW(m_nLSID, Vers, MaxLen);
+        }
+
+        public int GetError(ref int ErrorCode)
+        {
+            return LSX_GetError(m_nLSID, ref ErrorCode);
+        }
+
+        public int GetPosSingleAxis(int Axis, ref double Pos)
+        {
+            return LSX_GetPosSingleAxis(m_nLSID, Axis, ref Pos);
+        }
+
+        public int SetDistance(double X, double Y, double Z, double A)
+        {
+            return LSX_SetDistance(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetPosEx(ref double X, ref double Y, ref double Z, ref double A, [MarshalAs(UnmanagedType.Bool)] bool Encoder)
+        {
+            return LSX_GetPosEx(m_nLSID, ref X, ref Y, ref Z, ref A, Encoder);
+        }
+
+        public int SetShowCmdList([MarshalAs(UnmanagedType.Bool)] bool ShowCmdList)
+        {
+            return LSX_SetShowCmdList(m_nLSID, ShowCmdList);
+        }
+
+        public int SetWriteLogText([MarshalAs(UnmanagedType.Bool)] bool AWriteLogText)
+        {
+            return LSX_SetWriteLogText(m_nLSID, AWriteLogText);
+        }
+
+        public int SetControllerTimeout(int ACtrTimeout)
+        {
+            return LSX_SetControllerTimeout(m_nLSID, ACtrTimeout);
+        }
+
+        public int SetEncoderActive(int Flags)
+        {
+            return LSX_SetEncoderActive(m_nLSID, Flags);
+        }
+
+        public int GetSnapshotCount(ref int SnsCount)
+        {
+            return LSX_GetSnapshotCount(m_nLSID, ref SnsCount);
+        }
+
+        public int GetSnapshotPos(ref double X, ref double Y, ref double Z, ref double A)
+        {
+            return LSX_GetSnapshotPos(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int SetCorrTblOff()
+        {
+            return LSX_SetCorrTblOff(m_nLSID);
+        }
+
+        public int SetCorrTblOnW([MarshalAs(UnmanagedType.LPTStr)] string AFileName)
+        {
+            return LSX_SetCorrTblOnW(m_nLSID, AFileName);
+        }
+
+        public int SetFactorMode([MarshalAs(UnmanagedType.Bool)] bool AFactorMode, double X, double Y, double Z, double A)
+        {
+            return LSX_SetFactorMode(m_nLSID, AFactorMode, X, Y, Z, A);
+        }
+
+        public int SetSnapshot([MarshalAs(UnmanagedType.Bool)] bool ASnapshot)
+        {
+            return LSX_SetSnapshot(m_nLSID, ASnapshot);
+        }
+
+        public int SetSnapshotPar([MarshalAs(UnmanagedType.Bool)] bool High, [MarshalAs(UnmanagedType.Bool)] bool AutoMode)
+        {
+            return LSX_SetSnapshotPar(m_nLSID, High, AutoMode);
+        }
+
+        public int SetTrigger([MarshalAs(UnmanagedType.Bool)] bool ATrigger)
+        {
+            return LSX_SetTrigger(m_nLSID, ATrigger);
+        }
+
+        public int SetTrigger_(int ATrigger)
+        {
+            return LSX_SetTrigger_(m_nLSID, ATrigger);
+        }
+
+        public int SetTriggerPar(int Axis, int Mode, int Signal, double Distance)
+        {
+            return LSX_SetTriggerPar(m_nLSID, Axis, Mode, Signal, Distance);
+        }
+
+        public int SetTrigger_TwoPar(int Axis, int Mode, int Signal, double Distance)
+        {
+            return LSX_SetTrigger_TwoPar(m_nLSID, Axis, Mode, Signal, Distance);
+        }
+
+        public int SetTriggerSource(int Source)
+        {
+            return LSX_SetTriggerSource(m_nLSID, Source);
+        }
+
+        public int GetTriggerSource(ref int Source)
+        {
+            return LSX_GetTriggerSource(m_nLSID, ref Source);
+        }
+
+        public int SetTrigger_TwoSource(int Source)
+        {
+            return LSX_SetTrigger_TwoSource(m_nLSID, Source);
+        }
+
+        public int GetTrigger_TwoSource(ref int Source)
+        {
+            return LSX_GetTrigger_TwoSource(m_nLSID, ref Source);
+        }
+
+        public int SetTriggerHysterese(double Hysterese)
+        {
+            return LSX_SetTriggerHysterese(m_nLSID, Hysterese);
+        }
+
+        public int GetTriggerHysterese(ref double Hysterese)
+        {
+            return LSX_GetTriggerHysterese(m_nLSID, ref Hysterese);
+        }
+
+        public int SetTrigger_TwoHysterese(double Hysterese)
+        {
+            return LSX_SetTrigger_TwoHysterese(m_nLSID, Hysterese);
+        }
+
+        public int GetTrigger_TwoHysterese(ref double Hysterese)
+        {
+            return LSX_GetTrigger_TwoHysterese(m_nLSID, ref Hysterese);
+        }
+
+        public int SetTriggerPLength(int Length)
+        {
+            return LSX_SetTriggerPLength(m_nLSID, Length);
+        }
+
+        public int GetTriggerPLength(ref int Length)
+        {
+            return LSX_GetTriggerPLength(m_nLSID, ref Length);
+        }
+
+        public int SetTrigger_TwoPLength(int Length)
+        {
+            return LSX_SetTrigger_TwoPLength(m_nLSID, Length);
+        }
+
+        public int GetTrigger_TwoPLength(ref int Length)
+        {
+            return LSX_GetTrigger_TwoPLength(m_nLSID, ref Length);
+        }
+
+        public int SetTriggerPulsCount(int Count)
+        {
+            return LSX_SetTriggerPulsCount(m_nLSID, Count);
+        }
+
+        public int GetTriggerPulsCount(ref int Count)
+        {
+            return LSX_GetTriggerPulsCount(m_nLSID, ref Count);
+        }
+
+        public int SetTrigger_TwoPulsCount(int Count)
+        {
+            return LSX_SetTrigger_TwoPulsCount(m_nLSID, Count);
+        }
+
+        public int GetTrigger_TwoPulsCount(ref int Count)
+        {
+            return LSX_GetTrigger_TwoPulsCount(m_nLSID, ref Count);
+        }
+
+        public int SetConfigurated([MarshalAs(UnmanagedType.Bool)] bool X, [MarshalAs(UnmanagedType.Bool)] bool Y, [MarshalAs(UnmanagedType.Bool)] bool Z, [MarshalAs(UnmanagedType.Bool)] bool R)
+        {
+            return LSX_SetConfigurated(m_nLSID, X, Y, Z, R);
+        }
+
+        public int GetConfigurated([MarshalAs(UnmanagedType.Bool)] ref bool X, [MarshalAs(UnmanagedType.Bool)] ref bool Y, [MarshalAs(UnmanagedType.Bool)] ref bool Z, [MarshalAs(UnmanagedType.Bool)] ref bool R)
+        {
+            return LSX_GetConfigurated(m_nLSID, ref X, ref Y, ref Z, ref R);
+        }
+
+        public int SetStopMode(int Mode)
+        {
+            return LSX_SetStopMode(m_nLSID, Mode);
+        }
+
+        public int GetStopMode(ref int Mode)
+        {
+            return LSX_GetStopMode(m_nLSID, ref Mode);
+        }
+
+        public int SetStopSwitchOffDelay(int delay)
+        {
+            return LSX_SetStopSwitchOffDelay(m_nLSID, delay);
+        }
+
+        public int GetStopSwitchOffDelay(ref int delay)
+        {
+            return LSX_GetStopSwitchOffDelay(m_nLSID, ref delay);
+        }
+
+        public int SetLanguageW([MarshalAs(UnmanagedType.LPTStr)] string PLN)
+        {
+            return LSX_SetLanguageW(m_nLSID, PLN);
+        }
+
+        public int GetSwitches(ref int Flags)
+        {
+            return LSX_GetSwitches(m_nLSID, ref Flags);
+        }
+
+        public int GetSerialNrW([MarshalAs(UnmanagedType.LPTStr)] string SerialNr, int MaxLen)
+        {
+            return LSX_GetSerialNrW(m_nLSID, SerialNr, MaxLen);
+        }
+
+        public int SetCSOffset(double X, double Y, double Z, double A)
+        {
+            return LSX_SetCSOffset(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetCSOffset(ref double X, ref double Y, ref double Z, ref double A)
+        {
+            return LSX_GetCSOffset(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int SetCalibRMOffsetSWAct([MarshalAs(UnmanagedType.Bool)] bool X, [MarshalAs(UnmanagedType.Bool)] bool Y, [MarshalAs(UnmanagedType.Bool)] bool Z, [MarshalAs(UnmanagedType.Bool)] bool A)
+        {
+            return LSX_SetCalibRMOffsetSWAct(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetCalibRMOffsetSWAct([MarshalAs(UnmanagedType.Bool)] ref bool X, [MarshalAs(UnmanagedType.Bool)] ref bool Y, [MarshalAs(UnmanagedType.Bool)] ref bool Z, [MarshalAs(UnmanagedType.Bool)] ref bool A)
+        {
+            return LSX_GetCalibRMOffsetSWAct(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int MoveAbsVW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        {
+            return LSX_MoveAbsVW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
+        }
+
+        public int MoveRelVW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        {
+            return LSX_MoveRelVW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
+        }
+
+        public int GetDeviationValue(ref double XD, ref double YD, ref double ZD, ref double AD)
+        {
+            return LSX_GetDeviationValue(m_nLSID, ref XD, ref YD, ref ZD, ref AD);
+        }
+
+        public int SetAutoKommW([MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        {
+            return LSX_SetAutoKommW(m_nLSID, Feedback, MaxLen);
+        }
+
+        public int GetAutoKomm([MarshalAs(UnmanagedType.Bool)] ref bool X, [MarshalAs(UnmanagedType.Bool)] ref bool Y, [MarshalAs(UnmanagedType.Bool)] ref bool Z, [MarshalAs(UnmanagedType.Bool)] ref bool A)
+        {
+            return LSX_GetAutoKomm(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int GetAutoKommResult(ref double X1, ref double X2, ref double Y1, ref double Y2, ref double Z1, ref double Z2, ref double A1, ref double A2)
+        {
+            return LSX_GetAutoKommResult(m_nLSID, ref X1, ref X2, ref Y1, ref Y2, ref Z1, ref Z2, ref A1, ref A2);
+        }
+
+        public int SetTablePos(int Position, double XD, double YD, double ZD, double AD)
+        {
+            return LSX_SetTablePos(m_nLSID, Position, XD, YD, ZD, AD);
+        }
+
+        public int GetTablePos(int Position, ref double XD, ref double YD, ref double ZD, ref double AD)
+        {
+            return LSX_GetTablePos(m_nLSID, Position, ref XD, ref YD, ref ZD, ref AD);
+        }
+
+        public int SetIndexTableDivider(int X, int Y, int Z, int A)
+        {
+            return LSX_SetIndexTableDivider(m_nLSID, X, Y, Z, A);
+        }
+
+        public int GetIndexTableDivider(ref int X, ref int Y, ref int Z, ref int A)
+        {
+            return LSX_GetIndexTableDivider(m_nLSID, ref X, ref Y, ref Z, ref A);
+        }
+
+        public int MoveTablePosAbsW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        {
+            return LSX_MoveTablePosAbsW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
+        }
+
+        public int MoveTablePosRelW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        {
+            return LSX_MoveTablePosRelW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
+        }
+
+        public int MoveIndexTableW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        {
+            return LSX_MoveIndexTableW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
+        }
+
+        public int SetSpeedEnable([MarshalAs(UnmanagedType.Bool)] bool X, [MarshalAs(UnmanagedType.Bool)] bool Y, [MarshalAs(UnmanagedType.Bool)] bool Z, [MarshalAs(UnmanagedType.Bool)] bool A)
+        {
+            return LSX_SetSpeedEnable(m_nLSID, X, Y, Z, A);
+        }
+
         /// <summary>
-        /// All entry points below bind to the native driver by file name, so the DLL must be
-        /// loadable by the current process at the first call. A 64-bit image can only load into a
-        /// 64-bit process. Otherwise the first call throws instead of returning a status.
+        /// The handle the driver writes back becomes this object's; every later call passes it.
         /// </summary>
-        [DllImport("LSTEP64.DLL")]
-        static extern int LSX_GetSpeedEnable(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetSpeed(int nLSID, int X, int Y, int Z, int A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetSpeed(int nLSID, ref int X, ref int Y, ref int Z, ref int A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMixedMoveAxisMode(int nLSID, int X, int Y, int Z, int A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMixedMoveAxisMode(int nLSID, ref int X, ref int Y, ref int Z, ref int A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_MixedMoveAbsW(int Index, double x, double y, double z, double a, string Feedback, int MaxLen);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_MixedMoveRelW(int Index, double x, double y, double z, double a, string Feedback, int MaxLen);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMixedMovePos(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMixedMovePos(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMixedMoveAmpl(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMixedMoveAmpl(int nLSID, ref double X, ref double Y, ref double Z, ref double A);        
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMoveSeqStatusPos(int nLSID, bool status);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMoveSeqStatusPos(int nLSID, ref bool status);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMoveSeqStatusW(int Index, int status, string Feedback, int MaxLen);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMoveSeqStatus(int nLSID, ref int status, ref int line);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMoveSeqVar(int nLSID, double a, double b, double c, double d, double e);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMoveSeqVar(int nLSID, ref double a, ref double b, ref double c, ref double d, ref double e);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetCalibOffset(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetRMOffset(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetSnapshotPosArray(int aLSID, int Index, ref double X, ref double Y, ref double Z, ref double A);        
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetAxisDirection(int nLSID, int XD, int YD, int ZD, int AD);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetCalibrateDir(int nLSID, int XD, int YD, int ZD, int AD);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_LStepSave(int nLSID);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetBPZ(int nLSID, int AValue);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetBPZTrackballFactor(int nLSID, double AValue);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetBPZTrackballBackLash(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetBPZJoyspeed(int nLSID, int APar, double AValue);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetJoystickWindow(int nLSID, int AValue);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetCurrentDelay(int AFlags, int X, int Y, int Z, int A);        
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_MoveEx(int nLSID, double X, double Y, double Z, double A, bool Relative, bool Wait, int AxisCount);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_WaitForAxisStop(int nLSID, int AFlags, int ATimeoutValue, ref bool ATimeout);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SendStringPosCmdW(int nLSID, string Str, string Ret, int MaxLen, bool ReadLine, int TimeOut);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetDigitalOutputs(int nLSID, int Value);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetWriteLogTextFNW(int nLSID, bool AWriteLogText, string ALogFN);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_EnableGlobalLogging(int nLSID, bool AEnableGlobalLogging);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_EnableGuiLogging(int nLSID, bool AEnableGlobalLogging);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetDigitalOutputsE(int nLSID, int Value);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetDigOutLinktoSignal(int nLSID, int Output, int toSignal);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetDigOutLinktoSignal(int nLSID, int Output, ref int toSignal);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMonitoringVelFilter(int nLSID, int X, int Y, int Z, int A);        
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMonitoringVelFilter(int nLSID, ref int X, ref int Y, ref int Z, ref int A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetHaltSignalVel(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetHaltSignalVel(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetThresholdSignalVel(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetThresholdSignalVel(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetInvertDigOutSignal(int nLSID, int Output, bool invert);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetInvertDigOutSignal(int nLSID, int Output, ref bool invert);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetDigitalInputsE(int nLSID, ref int Value);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_EnableCommandRetry(int nLSID, bool AValue);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetXYAxisComp(int nLSID, int Value);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetVersionStrDetW(int nLSID, string VersDet, int MaxLen);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetAPIVersionW(int nLSID, string APIVer, int MaxLen);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetCommandTimeout(int nLSID, int AtoRead, int AtoMove, int AtoCalibrate);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetExtValue(int nLSID, int AName, int AValue);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_FlushBuffer(int nLSID, int AValue);
-        /// <summary>
-        /// The driver receives a function pointer built from the delegate. The caller must keep
-        /// that delegate referenced for as long as the driver may call it, because a collected
-        /// delegate leaves the pointer dangling.
-        /// </summary>
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetProcessMessagesProc(int nLSID, TProcessMessagesProc pProc);
-        /// <summary>
-        /// The offset is a byte, so only offsets 0 to 255 can be addressed through this signature.
-        /// </summary>
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetEEPRomValue(int nLSID, byte Offset, ref byte Value);
-        /// <summary>
-        /// This writes a single byte at a byte offset, so a larger value has to be split by the
-        /// caller into separate writes.
-        /// </summary>
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetEEPRomValue(int nLSID, byte Offset, byte Value);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetXYAxisComp(int nLSID, ref int Value);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetDimensions(int nLSID, ref int XD, ref int YD, ref int ZD, ref int AD);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetPitch(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetGear(int nLSID, ref double X, ref double Y, ref double Z, ref double A);        
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetVel(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetAccel(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetVelFac(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetVelFacSingleAxis(int nLSID, int Axis, double Value);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetVelFac(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetSpeedPoti(int nLSID, ref bool SpePoti);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMotorCurrent(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetReduction(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetCurrentDelay(int nLSID, ref int X, ref int Y, ref int Z, ref int A);           
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetOutFuncLev(int nLSID, double X, double Y, double Z, double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetOutFuncLev(int nLSID, ref double X, ref double Y, ref double Z, ref double A);        
-        [DllImport("LSTEP64.DLL")] 
-        public static extern int LSX_GetActiveAxes(int nLSID, ref int Flags);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetAxisDirection(int nLSID, ref int XD, ref int YD, ref int ZD, ref int AD);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetCalibOffset(int nLSID, ref double X, ref double Y, ref double Z, ref double A);        
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetRMOffset(int nLSID, ref double X, ref double Y, ref double Z, ref double A);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetCalibrateDir(int nLSID, ref int XD, ref int YD, ref int ZD, ref int AD);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetCalibBackSpeed(int nLSID, int Speed);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetCalibBackSpeed(int nLSID, ref int Speed);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetRefSpeed(int nLSID, int Speed);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetRefSpeed(int nLSID, ref int Speed);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetPowerAmplifier(int nLSID, bool Amplifier);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetPowerAmplifier(int nLSID, ref bool Amplifier);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_ValidConfig(int nLSID, int AxisInt);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_ValidPar(int nLSID, int AxisInt);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetEqepConfig(int nLSID, int Wert);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetEqepConfig(int nLSID, ref int GetWert);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetTTLOutConfig(int nLSID, int TTLOut);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetTTLOutConfig(int nLSID, ref int TTLOut);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetPoscon(int nLSID, bool Enable);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetPoscon(int nLSID, ref bool Enable);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetManModePreselection(int nLSID, int MMode);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetManModePreselection(int nLSID, ref int MMode);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetManModeLinktoAxisX(int nLSID, ref char Link2);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetManModeLinktoAxisY(int nLSID, ref char Link2);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetManModeLinktoAxisZ(int nLSID, ref char Link2);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetManModeLinktoAxisA(int nLSID, ref char Link2);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetJoyRedCur(int nLSID, bool X, bool Y, bool Z, bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetAnaOutPreset(int nLSID, int Output, int StartValue);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetAnaOutPreset(int nLSID, ref int Output1, ref int Output2);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetJoyRedCur(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetJoytoAxis(int nLSID, int X, int Y, int Z, int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetJoytoAxis(int nLSID, ref int X, ref int Y, ref int Z, ref int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetTipp(int nLSID, bool Tipp);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetTipp(int nLSID, ref bool Tipp);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetTippEnable(int nLSID, bool X, bool Y, bool Z, bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetTippEnable(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetTippRedCur(int nLSID, bool X, bool Y, bool Z, bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetTippRedCur(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetTippVel(int nLSID, double X, double Y, double Z, double R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetTippVel(int nLSID, ref double X, ref double Y, ref double Z, ref double R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetTippDir(int nLSID, bool X, bool Y, bool Z, bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetTippDir(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetModulo(int nLSID, bool X, bool Y, bool Z, bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetModulo(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetModuloMode(int nLSID, int X, int Y, int Z, int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetModuloMode(int nLSID, ref int X, ref int Y, ref int Z, ref int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetEncDir(int nLSID, bool X, bool Y, bool Z, bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetEncDir(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetEncPolePairs(int nLSID, int X, int Y, int Z, int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetEncPolePairs(int nLSID, ref int X, ref int Y, ref int Z, ref int R);        
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetEnctoAxis(int nLSID, int X, int Y, int Z, int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetEnctoAxis(int nLSID, ref int X, ref int Y, ref int Z, ref int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetEncType(int nLSID, int X, int Y, int Z, int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetEncType(int nLSID, ref int X, ref int Y, ref int Z, ref int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMotortempSensor(int nLSID, bool X, bool Y, bool Z, bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMotortempSensor(int nLSID, ref bool X, ref bool Y, ref bool Z, ref bool R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMotortempSensormin(int nLSID, int X, int Y, int Z, int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMotortempSensormin(int nLSID, ref int X, ref int Y, ref int Z, ref int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_SetMotortempSensormax(int nLSID, int X, int Y, int Z, int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMotortempSensormax(int nLSID, ref int X, ref int Y, ref int Z, ref int R);
-        [DllImport("LSTEP64.DLL")]
-        public static extern int LSX_GetMotortempSensorValue(int nLSID, ref int X, ref int Y, ref int Z, ref int R);
+        public int CreateLSID()
+        {
+            return LSX_CreateLSID(ref m_nLSID);
+        }
+
+        public int FreeLSID()
+        {
+            return LSX_FreeLSID(m_nLSID);
+        }
 
         /// <summary>
         /// Reads one flag per axis, in X, Y, Z, A order, into the caller's variables. The int
