@@ -222,12 +222,12 @@ namespace CClassLStep.Tests
             Assert.False(on);
 
             Assert.Equal(0, l.SetSwitchActive(1, 1, 0, 1));
-            Assert.Equal(0, l.SetSwitchPolarity(0, 0, 0, 1));
+            Assert.Equal(0, l.SetSwitchPolarity(0, 1, 0, 0));
             Assert.Equal(0, l.RMeasureEx(0b0001));
             int flags = 0;
             Assert.Equal(0, l.GetSwitches(ref flags));
-            // X at its upper switch, Y at its lower one, Z not active, A inverted: upper set, lower clear.
-            Assert.Equal(1 << 4 | 1 << 1 | 1 << 7, flags);
+            // X at its upper switch, Y at its lower one but inverted, Z not active, A at its lower one.
+            Assert.Equal(1 << 4 | 1 << 5 | 1 << 3, flags);
         }
 
         [Fact]
