@@ -791,7 +791,7 @@ API int LSX_GetSnapshotPosArray(int id, int i, double *x, double *y, double *z, 
 
 API int LSX_GetSnapshotPos(int id, double *x, double *y, double *z, double *a)
 {
-    H; return c->nsnap ? LSX_GetSnapshotPosArray(id, c->nsnap, x, y, z, a) : fail(c, E_RANGE);
+    HC; return c->nsnap ? LSX_GetSnapshotPosArray(id, c->nsnap, x, y, z, a) : fail(c, E_RANGE);
 }
 
 API int LSX_SetSnapshotPar(int id, int high, int autoMode) { HC; double *v = slot(c, "SnapshotPar"); v[0] = high; v[1] = autoMode; return 0; }
