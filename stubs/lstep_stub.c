@@ -461,31 +461,21 @@ API int LSX_SetAbortFlag(int id) { H; c->abort = 1; return 0; }
 
 /* ---- Positions, calibration and range ---- */
 
-API int LSX_GetPos(int id, double *x, double *y, double *z, double *a)
-{
-    HC; *x = c->pos[0]; *y = c->pos[1]; *z = c->pos[2]; *a = c->pos[3]; return 0;
-}
-
-API int LSX_GetPosEx(int id, double *x, double *y, double *z, double *a, int encoder)
-{
-    HC;
-    double *p = encoder ? c->enc : c->pos;
-    *x = p[0]; *y = p[1]; *z = p[2]; *a = p[3];
-    return 0;
-}
-
-API int LSX_GetEncoder(int id, double *x, double *y, double *z, double *a) { return LSX_GetPosEx(id, x, y, z, a, 1); }
-
 API int LSX_GetPosSingleAxis(int id, int axis, double *v) { HC; AXIS(axis); *v = c->pos[axis - 1]; return 0; }
 
 #define SETPOS(F, P) API int LSX_##F(int id, double x, double y, double z, double a) \
     { HC; c->P[0] = x; c->P[1] = y; c->P[2] = z; c->P[3] = a; return 0; }
+#define GETPOS(F, P) API int LSX_##F(int id, double *x, double *y, double *z, double *a) \
+    { HC; *x = c->P[0]; *y = c->P[1]; *z = c->P[2]; *a = c->P[3]; return 0; }
 SETPOS(SetPos, pos)
 SETPOS(SetPosTVRO, tvr)
+GETPOS(GetPos, pos)
+GETPOS(GetPosTVRO, tvr)
+GETPOS(GetEncoder, enc)
 
-API int LSX_GetPosTVRO(int id, double *x, double *y, double *z, double *a)
+API int LSX_GetPosEx(int id, double *x, double *y, double *z, double *a, int encoder)
 {
-    HC; *x = c->tvr[0]; *y = c->tvr[1]; *z = c->tvr[2]; *a = c->tvr[3]; return 0;
+    return encoder ? LSX_GetEncoder(id, x, y, z, a) : LSX_GetPos(id, x, y, z, a);
 }
 
 API int LSX_ClearPos(int id, int flags)
