@@ -351,6 +351,13 @@ static int postext(Ctl *c, wchar *buf, int max)
     return text(c, buf, max, s);
 }
 
+/* The W moves wait for the move and answer where the axes stand in Feedback. */
+static int movetext(Ctl *c, const double *t, int rel, wchar *fb, int max)
+{
+    int rc = move(c, c->pos, t, 15, rel, 1);
+    return rc ? rc : postext(c, fb, max);
+}
+
 #define MOVE4(F, P, REL) API int LSX_##F(int id, double x, double y, double z, double a, int wait) \
     { H; double t[NAX] = { x, y, z, a }; return move(c, c->P, t, 15, REL, wait); }
 MOVE4(MoveAbs, pos, 0)
@@ -366,7 +373,7 @@ MOVE1(MoveAbsTVROSingleAxis, tvr, 0)
 MOVE1(MoveRelTVROSingleAxis, tvr, 1)
 
 #define MOVEW(F, REL) API int LSX_##F(int id, double x, double y, double z, double a, wchar *fb, int max) \
-    { H; double t[NAX] = { x, y, z, a }; int rc = move(c, c->pos, t, 15, REL, 1); return rc ? rc : postext(c, fb, max); }
+    { H; double t[NAX] = { x, y, z, a }; return movetext(c, t, REL, fb, max); }
 MOVEW(MoveAbsVW, 0)
 MOVEW(MoveRelVW, 1)
 MOVEW(MixedMoveAbsW, 0)
@@ -390,8 +397,7 @@ static int tablemove(Ctl *c, const int *n, int rel, wchar *fb, int max)
         if (n[i] < 0 || n[i] >= NTAB) return fail(c, E_RANGE);
         t[i] = c->table[n[i]][i];
     }
-    int rc = move(c, c->pos, t, 15, rel, 1);
-    return rc ? rc : postext(c, fb, max);
+    return movetext(c, t, rel, fb, max);
 }
 
 API int LSX_MoveTablePosAbsW(int id, int x, int y, int z, int a, wchar *fb, int max)
@@ -414,8 +420,7 @@ API int LSX_MoveIndexTableW(int id, int x, int y, int z, int a, wchar *fb, int m
         if (div[i] <= 0) return fail(c, E_RANGE);
         t[i] = n[i] * 360.0 / div[i];
     }
-    int rc = move(c, c->pos, t, 15, 0, 1);
-    return rc ? rc : postext(c, fb, max);
+    return movetext(c, t, 0, fb, max);
 }
 
 API int LSX_SetTablePos(int id, int n, double x, double y, double z, double a)
