@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Text;
 using CClassLStep;
 
 namespace Example
@@ -27,12 +28,12 @@ namespace Example
             Check("ConnectSimpleW", lstep.ConnectSimpleW(1, args[0], 115200, false));
             Check("MoveAbs", lstep.MoveAbs(p[0], p[1], p[2], p[3], true));
             Check("GetPos", lstep.GetPos(ref p[0], ref p[1], ref p[2], ref p[3]));
-            string status = new string('\0', 64), version = new string('\0', 64);
-            Check("GetStatusW", lstep.GetStatusW(status, status.Length));
-            Check("GetVersionStrW", lstep.GetVersionStrW(version, version.Length));
+            StringBuilder status = new StringBuilder(64), version = new StringBuilder(64);
+            Check("GetStatusW", lstep.GetStatusW(status, status.Capacity));
+            Check("GetVersionStrW", lstep.GetVersionStrW(version, version.Capacity));
             Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "Position: X {0} Y {1} Z {2} A {3}", p[0], p[1], p[2], p[3]));
-            Console.WriteLine("Status: " + status.TrimEnd('\0'));
-            Console.WriteLine("Version: " + version.TrimEnd('\0'));
+            Console.WriteLine("Status: " + status);
+            Console.WriteLine("Version: " + version);
             Check("Disconnect", lstep.Disconnect());
             Check("FreeLSID", lstep.FreeLSID());
             return 0;

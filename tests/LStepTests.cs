@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Text;
 using CClassLStep;
 using Xunit;
 
@@ -31,8 +32,7 @@ namespace CClassLStep.Tests
             Directory.Delete(dir, true);
         }
 
-        static string Buf(int n = 128) { return new string('\0', n); }
-        static string Text(string s) { int i = s.IndexOf('\0'); return i < 0 ? s : s.Substring(0, i); }
+        static StringBuilder Buf(int n = 128) { return new StringBuilder(n); }
 
         static double[] Pos(LStep s)
         {
@@ -129,9 +129,9 @@ namespace CClassLStep.Tests
             Assert.Equal(0, l.SetDistance(0.5, 0, -1, 0));
             Assert.Equal(0, l.MoveRelShort());
             Assert.Equal(new double[] { 3.5, 11, 3, 4 }, Pos(l));
-            string fb = Buf();
-            Assert.Equal(0, l.MoveAbsVW(7, 8, 9, 10, fb, fb.Length));
-            Assert.Equal("7 8 9 10", Text(fb));
+            var fb = Buf();
+            Assert.Equal(0, l.MoveAbsVW(7, 8, 9, 10, fb, fb.Capacity));
+            Assert.Equal("7 8 9 10", fb.ToString());
             bool timeout = true;
             Assert.Equal(0, l.WaitForAxisStop(15, 1000, ref timeout));
             Assert.False(timeout);
@@ -399,9 +399,9 @@ namespace CClassLStep.Tests
             Assert.Equal(new double[] { 11, 22, 33, 44 }, new[] { x, y, z, a });
             Assert.Equal(new double[] { 0, 0, 0, 0 }, Pos(l));
             Assert.Equal(0, l.MoveAbsTVROSingleAxis(4, 100, true));
-            string stat = Buf();
-            Assert.Equal(0, l.GetStatusTVROW(stat, stat.Length));
-            Assert.Equal("---H", Text(stat));
+            var stat = Buf();
+            Assert.Equal(0, l.GetStatusTVROW(stat, stat.Capacity));
+            Assert.Equal("---H", stat.ToString());
         }
 
         [Fact]
@@ -412,10 +412,10 @@ namespace CClassLStep.Tests
             double x = 0, y = 0, z = 0, a = 0;
             Assert.Equal(0, l.GetTablePos(1, ref x, ref y, ref z, ref a));
             Assert.Equal(new double[] { 10, 20, 30, 40 }, new[] { x, y, z, a });
-            string fb = Buf();
-            Assert.Equal(0, l.MoveTablePosAbsW(1, 0, 1, 0, fb, fb.Length));
+            var fb = Buf();
+            Assert.Equal(0, l.MoveTablePosAbsW(1, 0, 1, 0, fb, fb.Capacity));
             Assert.Equal(new double[] { 10, 2, 30, 4 }, Pos(l));
-            Assert.Equal("10 2 30 4", Text(fb));
+            Assert.Equal("10 2 30 4", fb.ToString());
 
             Assert.Equal(0, l.MoveAbs(0, 0, 0, 0, true));
             Assert.Equal(0, l.MoveSequence(1, true));
@@ -428,8 +428,8 @@ namespace CClassLStep.Tests
             Assert.Equal(0, l.GetMoveSeqVar(ref v1, ref v2, ref v3, ref v4, ref v5));
             Assert.Equal(new double[] { 1, 2, 3, 4, 5 }, new[] { v1, v2, v3, v4, v5 });
 
-            Assert.Equal(0, l.MixedMoveAbsW(5, 6, 7, 8, fb, fb.Length));
-            Assert.Equal("5 6 7 8", Text(fb));
+            Assert.Equal(0, l.MixedMoveAbsW(5, 6, 7, 8, fb, fb.Capacity));
+            Assert.Equal("5 6 7 8", fb.ToString());
             Assert.Equal(new double[] { 5, 6, 7, 8 }, Pos(l));
         }
 
@@ -438,18 +438,18 @@ namespace CClassLStep.Tests
         {
             Assert.Equal(0, l.RMeasureEx(0b0100));
             Assert.Equal(0, l.MoveAbsSingleAxis(2, 50, true));
-            string s = Buf();
-            Assert.Equal(0, l.GetStatusW(s, s.Length));
-            Assert.Equal("L-HL", Text(s));
+            var s = Buf();
+            Assert.Equal(0, l.GetStatusW(s, s.Capacity));
+            Assert.Equal("L-HL", s.ToString());
             s = Buf();
-            Assert.Equal(0, l.GetStatusAxisW(s, s.Length));
-            Assert.Equal("XL Y- ZH AL", Text(s));
+            Assert.Equal(0, l.GetStatusAxisW(s, s.Capacity));
+            Assert.Equal("XL Y- ZH AL", s.ToString());
             s = Buf();
-            Assert.Equal(0, l.GetVersionStrW(s, s.Length));
-            Assert.Contains("COM1", Text(s));
+            Assert.Equal(0, l.GetVersionStrW(s, s.Capacity));
+            Assert.Contains("COM1", s.ToString());
             s = Buf();
-            Assert.Equal(0, l.GetSerialNrW(s, s.Length));
-            Assert.StartsWith("SIM", Text(s));
+            Assert.Equal(0, l.GetSerialNrW(s, s.Capacity));
+            Assert.StartsWith("SIM", s.ToString());
 
             Assert.Equal(0, l.SetLimitControl(1, true));
             Assert.Equal(Limit, l.MoveAbsSingleAxis(1, 5, true));
@@ -457,23 +457,23 @@ namespace CClassLStep.Tests
             Assert.Equal(0, l.GetError(ref error));
             Assert.Equal(Limit, error);
             s = Buf();
-            Assert.Equal(0, l.TranslateErrMsg(error.ToString(), s, s.Length));
-            Assert.Equal("Error 4004: target outside an active software limit", Text(s));
+            Assert.Equal(0, l.TranslateErrMsg(error.ToString(), s, s.Capacity));
+            Assert.Equal("Error 4004: target outside an active software limit", s.ToString());
         }
 
         [Fact]
         public void RawCommands_GetTheControllersAnswer()
         {
-            string ret = Buf();
-            Assert.Equal(0, l.SendStringW("!moa 1 2 3 4", ret, ret.Length, true, 1000));
-            Assert.Equal("OK", Text(ret));
+            var ret = Buf();
+            Assert.Equal(0, l.SendStringW("!moa 1 2 3 4", ret, ret.Capacity, true, 1000));
+            Assert.Equal("OK", ret.ToString());
             ret = Buf();
-            Assert.Equal(0, l.SendStringW("?pos", ret, ret.Length, true, 1000));
-            Assert.Equal("1 2 3 4", Text(ret));
+            Assert.Equal(0, l.SendStringW("?pos", ret, ret.Capacity, true, 1000));
+            Assert.Equal("1 2 3 4", ret.ToString());
             ret = Buf();
-            Assert.Equal(0, l.SendStringPosCmdW("!mor 1 1 1 1", ret, ret.Length, true, 1000));
-            Assert.Equal("2 3 4 5", Text(ret));
-            Assert.Equal(Command, l.SendStringW("?nothing", ret, ret.Length, true, 1000));
+            Assert.Equal(0, l.SendStringPosCmdW("!mor 1 1 1 1", ret, ret.Capacity, true, 1000));
+            Assert.Equal("2 3 4 5", ret.ToString());
+            Assert.Equal(Command, l.SendStringW("?nothing", ret, ret.Capacity, true, 1000));
             Assert.Equal(0, l.FlushBuffer(0));
             Assert.Equal(0, l.SetCommandTimeout(1000, 2000, 3000));
         }
@@ -536,8 +536,8 @@ namespace CClassLStep.Tests
             Assert.False(x || y || z || a);
             Assert.Equal(0, l.SetMotorAutoKommCurrent(1, 2, 3, 4));
             Assert.Equal(0, l.MoveAbs(10, 20, 30, 40, true));
-            string fb = Buf();
-            Assert.Equal(0, l.SetAutoKommW(fb, fb.Length));
+            var fb = Buf();
+            Assert.Equal(0, l.SetAutoKommW(fb, fb.Capacity));
             Assert.Equal(0, l.GetAutoKomm(ref x, ref y, ref z, ref a));
             Assert.True(x && y && z && a);
             double x1 = 0, x2 = 0, y1 = 0, y2 = 0, z1 = 0, z2 = 0, a1 = 0, a2 = 0;
@@ -567,8 +567,8 @@ namespace CClassLStep.Tests
             Assert.Equal(NotConnected, l.MoveRelSingleAxis(1, 5, true));
             Assert.Equal(NotConnected, l.Calibrate());
             Assert.Equal(NotConnected, l.GetPos(ref x, ref y, ref z, ref a));
-            string s = Buf();
-            Assert.Equal(NotConnected, l.GetStatusW(s, s.Length));
+            var s = Buf();
+            Assert.Equal(NotConnected, l.GetStatusW(s, s.Capacity));
             Assert.Equal(0, l.Connect());
             Assert.Equal(new double[] { 1, 2, 3, 4 }, Pos(l));
         }
@@ -592,15 +592,15 @@ namespace CClassLStep.Tests
         [Fact]
         public void Error_ShortTextBufferIsCutAtMaxLen()
         {
-            string s = new string('#', 16);
+            var s = new StringBuilder(new string('#', 16), 16);
             Assert.Equal(Buffer, l.GetVersionStrW(s, 8));
-            Assert.Equal("LSTEP-S\0########", s);
-            s = new string('#', 4);
+            Assert.Equal("LSTEP-S", s.ToString());
+            s = Buf(4);
             Assert.Equal(Buffer, l.GetStatusW(s, 4));
-            Assert.Equal("LLL\0", s);
-            string ret = new string('#', 3);
+            Assert.Equal("LLL", s.ToString());
+            var ret = Buf(3);
             Assert.Equal(Buffer, l.SendStringW("?pos", ret, 3, true, 1000));
-            Assert.Equal("0 \0", ret);
+            Assert.Equal("0 ", ret.ToString());
             Assert.Equal(0, l.GetStatusW(Buf(5), 5));
         }
 

@@ -177,11 +177,11 @@ namespace CClassLStep
     private static extern int LSX_GetPos(int LSID, ref double X, ref double Y, ref double Z, ref double A);
     /// <summary>
     /// Stat is meant as an output buffer, and MaxLen is its capacity in characters. The marshaller
-    /// copies the managed string into a native buffer of the string's own length, so MaxLen should
-    /// not exceed that length.
+    /// hands the driver a native buffer of the StringBuilder's capacity and copies the text back
+    /// into it, so MaxLen should not exceed that capacity.
     /// </summary>
     [DllImport(LStepDll, EntryPoint = "LSX_GetStatusW")]
-    private static extern int LSX_GetStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Stat, int MaxLen);
+    private static extern int LSX_GetStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Stat, int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetEncoderMask")]
     private static extern int LSX_GetEncoderMask(int LSID, ref int Flags);
     [DllImport(LStepDll, EntryPoint = "LSX_StopAxes", 
@@ -246,7 +246,7 @@ namespace CClassLStep
     /// </summary>
     [DllImport(LStepDll, EntryPoint = "LSX_SendStringW")]
     private static extern int LSX_SendStringW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Str, 
-      [MarshalAs(UnmanagedType.LPTStr)] string Ret, int MaxLen, bool ReadLine, int TimeOut);
+      [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Ret, int MaxLen, bool ReadLine, int TimeOut);
     [DllImport(LStepDll, EntryPoint = "LSX_SetSpeedPoti")]
     private static extern int LSX_SetSpeedPoti(int LSID, bool SpeedPoti);
     [DllImport(LStepDll, EntryPoint = "LSX_SetTVRMode", 
@@ -256,7 +256,7 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_SetAutoStatus(int LSID, int Value);
     [DllImport(LStepDll, EntryPoint = "LSX_GetStatusAxisW")]
-    private static extern int LSX_GetStatusAxisW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string StatusAxisStr, int MaxLen);
+    private static extern int LSX_GetStatusAxisW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder StatusAxisStr, int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_SetDigIO_Off", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_SetDigIO_Off(int LSID, int Index);
@@ -309,7 +309,7 @@ namespace CClassLStep
     [DllImport(LStepDll, EntryPoint = "LSX_SetEncoderPosition")]
     private static extern int LSX_SetEncoderPosition(int LSID, bool Value);
     [DllImport(LStepDll, EntryPoint = "LSX_GetVersionStrW")]
-    private static extern int LSX_GetVersionStrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Vers, int MaxLen);
+    private static extern int LSX_GetVersionStrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Vers, int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetError", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_GetError(int LSID, ref int ErrorCode);
@@ -438,7 +438,7 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_GetSwitches(int LSID, ref int Flags);
     [DllImport(LStepDll, EntryPoint = "LSX_GetSerialNrW")]
-    private static extern int LSX_GetSerialNrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string SerialNr, int MaxLen);
+    private static extern int LSX_GetSerialNrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder SerialNr, int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_SetCSOffset", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_SetCSOffset(int LSID, double X, double Y, double Z, double A);
@@ -455,16 +455,16 @@ namespace CClassLStep
 																												ref bool Z, ref bool A);
     [DllImport(LStepDll, EntryPoint = "LSX_MoveAbsVW")]
     private static extern int LSX_MoveAbsVW(int LSID, double X, double Y, double Z, double A, 
-																						[MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+																						[MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_MoveRelVW")]
     private static extern int LSX_MoveRelVW(int LSID, double X, double Y, double Z, double A, 
-																						[MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+																						[MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetDeviationValue", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_GetDeviationValue(int LSID, ref double XD, ref double YD, ref double ZD, 
 																										ref double AD);
     [DllImport(LStepDll, EntryPoint = "LSX_SetAutoKommW")]
-    private static extern int LSX_SetAutoKommW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, 
+    private static extern int LSX_SetAutoKommW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, 
 																				 int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetAutoKomm", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
@@ -499,15 +499,15 @@ namespace CClassLStep
     /// </summary>
     [DllImport(LStepDll, EntryPoint = "LSX_MoveTablePosAbsW")]
     private static extern int LSX_MoveTablePosAbsW(int LSID, int X, int Y, int Z, int A, 
-																									[MarshalAs(UnmanagedType.LPTStr)] string Feedback,
+																									[MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback,
 																									int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_MoveTablePosRelW")]
     private static extern int LSX_MoveTablePosRelW(int LSID, int X, int Y, int Z, int A, 
-																									[MarshalAs(UnmanagedType.LPTStr)] string Feedback,
+																									[MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback,
 																									int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_MoveIndexTableW")]
     private static extern int LSX_MoveIndexTableW(int LSID, int X, int Y, int Z, int A, 
-																								[MarshalAs(UnmanagedType.LPTStr)] string Feedback,
+																								[MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback,
 																							  int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_SetSpeedEnable")]
     private static extern int LSX_SetSpeedEnable(int LSID, bool X, bool Y, bool Z, bool A);
@@ -528,11 +528,11 @@ namespace CClassLStep
     private static extern int LSX_GetMixedMoveAxisMode(int LSID, ref int X, ref int Y, ref int Z, ref int A);
     [DllImport(LStepDll, EntryPoint = "LSX_MixedMoveAbsW")]
     private static extern int LSX_MixedMoveAbsW(int LSID, double X, double Y, double Z, double A, 
-																							  [MarshalAs(UnmanagedType.LPTStr)] string Feedback, 
+																							  [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, 
 																							  int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_MixedMoveRelW")]
     private static extern int LSX_MixedMoveRelW(int LSID, double X, double Y, double Z, double A, 
-																							  [MarshalAs(UnmanagedType.LPTStr)] string Feedback, 
+																							  [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, 
 																							  int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_SetMixedMovePos")]
     private static extern int LSX_SetMixedMovePos(int LSID, double X, double Y, double Z, double A);
@@ -554,7 +554,7 @@ namespace CClassLStep
     private static extern int LSX_GetMoveSeqStatusPos(int LSID, ref bool status);
     [DllImport(LStepDll, EntryPoint = "LSX_SetMoveSeqStatusW")]
     private static extern int LSX_SetMoveSeqStatusW(int LSID, int status, 
-																										[MarshalAs(UnmanagedType.LPTStr)] string Feedback, 
+																										[MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, 
 																										int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetMoveSeqStatus", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
@@ -615,7 +615,7 @@ namespace CClassLStep
 																									ref bool ATimeout);
     [DllImport(LStepDll, EntryPoint = "LSX_SendStringPosCmdW")]
     private static extern int LSX_SendStringPosCmdW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Str, 
-																										[MarshalAs(UnmanagedType.LPTStr)] string Ret, int MaxLen, 
+																										[MarshalAs(UnmanagedType.LPTStr)] StringBuilder Ret, int MaxLen, 
 																										bool ReadLine, int TimeOut);
     [DllImport(LStepDll, EntryPoint = "LSX_SetDigitalOutputs", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
@@ -672,10 +672,10 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_SetXYAxisComp(int LSID, int Value);
     [DllImport(LStepDll, EntryPoint = "LSX_GetVersionStrDetW")]
-    private static extern int LSX_GetVersionStrDetW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string VersDet, 
+    private static extern int LSX_GetVersionStrDetW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder VersDet, 
 																										int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetAPIVersionW")]
-    private static extern int LSX_GetAPIVersionW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string APIVer, 
+    private static extern int LSX_GetAPIVersionW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder APIVer, 
 																								 int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_SetCommandTimeout", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
@@ -976,7 +976,7 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_GetSysStat(int LSID, ref int X, ref int Y, ref int Z, ref int R);
     [DllImport(LStepDll, EntryPoint = "LSX_GetSysStatusW")]
-    private static extern int LSX_GetSysStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Status, 
+    private static extern int LSX_GetSysStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Status, 
 																								int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetStopStatus", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
@@ -1270,10 +1270,10 @@ namespace CClassLStep
 																							 ref double AD);
     [DllImport(LStepDll, EntryPoint = "LSX_GetVersionStrInfoW")]
     private static extern int LSX_GetVersionStrInfoW(int LSID, 
-																										 [MarshalAs(UnmanagedType.LPTStr)] string VersInfo, 
+																										 [MarshalAs(UnmanagedType.LPTStr)] StringBuilder VersInfo, 
 																										 int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetStatusLimitW")]
-    private static extern int LSX_GetStatusLimitW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Limit, 
+    private static extern int LSX_GetStatusLimitW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Limit, 
 																									int MaxLen);
     /// <summary>
     /// DWORD is an alias for UInt32, so the full unsigned 32-bit range comes back without sign
@@ -1390,7 +1390,7 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_MoveAbsTVROSingleAxis(int LSID, int Axis, double Value, bool Wait);
     [DllImport(LStepDll, EntryPoint = "LSX_GetStatusTVROW")]
-    private static extern int LSX_GetStatusTVROW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Stat, int MaxLen);
+    private static extern int LSX_GetStatusTVROW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Stat, int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_SetTargetWindow")]
     private static extern int LSX_SetTargetWindow(int LSID, double X, double Y, double Z, double A);
     [DllImport(LStepDll, EntryPoint = "LSX_GetTargetWindow")]
@@ -1604,14 +1604,14 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_GetTrackBallOutPass(int LSID, ref int X, ref int Y, ref int Z, ref int A);
     [DllImport(LStepDll, EntryPoint = "LSX_SetDigInStatusW")]
-    private static extern int LSX_SetDigInStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, 
+    private static extern int LSX_SetDigInStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, 
 																				        int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetDigInStatus", 
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_GetDigInStatus(int LSID, ref int status);
     [DllImport(LStepDll, EntryPoint = "LSX_SetDigInExtStatusW")]
     private static extern int LSX_SetDigInExtStatusW(int LSID, int status, 
-																										 [MarshalAs(UnmanagedType.LPTStr)] string Feedback,
+																										 [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback,
 																										 int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_GetDigInExtStatus")]
     private static extern int LSX_GetDigInExtStatus(int LSID, ref int status);
@@ -1713,7 +1713,7 @@ namespace CClassLStep
     /// </summary>
     [DllImport(LStepDll, EntryPoint = "LSX_TranslateErrMsg")]
     private static extern int LSX_TranslateErrMsg(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string MsgIn, 
-																									[MarshalAs(UnmanagedType.LPTStr)] string MsgOut,
+																									[MarshalAs(UnmanagedType.LPTStr)] StringBuilder MsgOut,
 																									int MaxLen);
     [DllImport(LStepDll, EntryPoint = "LSX_SetCalibRMAccel")]
     private static extern int LSX_SetCalibRMAccel(int LSID, double XD, double YD, double ZD, double AD);

@@ -125,7 +125,7 @@ namespace CClassLStep
         /// Status and MaxLen are passed on exactly as the caller gives them. Nothing here works out
         /// MaxLen from Status, so the caller has to keep the two consistent.
         /// </summary>
-        public int GetSysStatusW([MarshalAs(UnmanagedType.LPTStr)] string Status, int MaxLen)
+        public int GetSysStatusW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder Status, int MaxLen)
         {
             return LSX_GetSysStatusW(m_nLSID, Status, MaxLen);
         }
@@ -689,12 +689,12 @@ namespace CClassLStep
             return LSX_GetStopAccel(m_nLSID, ref XD, ref YD, ref ZD, ref AD);
         }
 
-        public int GetVersionStrInfoW([MarshalAs(UnmanagedType.LPTStr)] string VersInfo, int MaxLen)
+        public int GetVersionStrInfoW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder VersInfo, int MaxLen)
         {
             return LSX_GetVersionStrInfoW(m_nLSID, VersInfo, MaxLen);
         }
 
-        public int GetStatusLimitW([MarshalAs(UnmanagedType.LPTStr)] string Limit, int MaxLen)
+        public int GetStatusLimitW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder Limit, int MaxLen)
         {
             return LSX_GetStatusLimitW(m_nLSID, Limit, MaxLen);
         }

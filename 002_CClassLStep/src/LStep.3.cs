@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 
 namespace CClassLStep
 {
@@ -89,7 +90,7 @@ namespace CClassLStep
         /// Stat and MaxLen reach the driver as given. MaxLen is not compared with the length of
         /// Stat here.
         /// </summary>
-        public int GetStatusTVROW(string Stat, int MaxLen)
+        public int GetStatusTVROW(StringBuilder Stat, int MaxLen)
         {
             return LSX_GetStatusTVROW(this.m_nLSID,  Stat,  MaxLen);
         }
@@ -419,7 +420,7 @@ namespace CClassLStep
         /// Feedback and MaxLen are forwarded as given. MaxLen is not checked against the length of
         /// Feedback.
         /// </summary>
-        public int SetDigInStatusW(int status, string Feedback, int MaxLen)
+        public int SetDigInStatusW(int status, StringBuilder Feedback, int MaxLen)
         {
             return LSX_SetDigInStatusW(this.m_nLSID,  status,  Feedback,  MaxLen);
         }
@@ -427,7 +428,7 @@ namespace CClassLStep
         {
             return LSX_GetDigInStatus(this.m_nLSID,ref  status);
         }
-        public int SetDigInExtStatusW(int status, string Feedback, int MaxLen)
+        public int SetDigInExtStatusW(int status, StringBuilder Feedback, int MaxLen)
         {
             return LSX_SetDigInExtStatusW(this.m_nLSID,  status,  Feedback,  MaxLen);
         }
@@ -588,7 +589,7 @@ namespace CClassLStep
         /// <summary>
         /// MsgIn, MsgOut and MaxLen are forwarded as given, with no length or null check here.
         /// </summary>
-        public int TranslateErrMsg(string MsgIn, string MsgOut, int MaxLen)
+        public int TranslateErrMsg(string MsgIn, StringBuilder MsgOut, int MaxLen)
         {
             return LSX_TranslateErrMsg(this.m_nLSID,  MsgIn,  MsgOut,  MaxLen);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Runtime.InteropServices;
 
 namespace CClassLStep
@@ -220,7 +221,7 @@ namespace CClassLStep
             return LSX_GetPos(m_nLSID, ref X, ref Y, ref Z, ref A);
         }
 
-        public int GetStatusW([MarshalAs(UnmanagedType.LPTStr)] string Stat, int MaxLen)
+        public int GetStatusW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder Stat, int MaxLen)
         {
             return LSX_GetStatusW(m_nLSID, Stat, MaxLen);
         }
@@ -335,7 +336,7 @@ namespace CClassLStep
             return LSX_GetAnalogInputs2(m_nLSID, ref PT100, ref MV, ref V24);
         }
 
-        public int SendStringW([MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] string Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut)
+        public int SendStringW([MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut)
         {
             return LSX_SendStringW(m_nLSID, Str, Ret, MaxLen, ReadLine, TimeOut);
         }
@@ -355,7 +356,7 @@ namespace CClassLStep
             return LSX_SetAutoStatus(m_nLSID, Value);
         }
 
-        public int GetStatusAxisW([MarshalAs(UnmanagedType.LPTStr)] string StatusAxisStr, int MaxLen)
+        public int GetStatusAxisW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder StatusAxisStr, int MaxLen)
         {
             return LSX_GetStatusAxisW(m_nLSID, StatusAxisStr, MaxLen);
         }
@@ -460,7 +461,7 @@ namespace CClassLStep
             return LSX_SetEncoderPosition(m_nLSID, Value);
         }
 
-        public int GetVersionStrW([MarshalAs(UnmanagedType.LPTStr)] string Vers, int MaxLen)
+        public int GetVersionStrW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder Vers, int MaxLen)
         {
             return LSX_GetVersionStrW(m_nLSID, Vers, MaxLen);
         }
@@ -680,7 +681,7 @@ namespace CClassLStep
             return LSX_GetSwitches(m_nLSID, ref Flags);
         }
 
-        public int GetSerialNrW([MarshalAs(UnmanagedType.LPTStr)] string SerialNr, int MaxLen)
+        public int GetSerialNrW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder SerialNr, int MaxLen)
         {
             return LSX_GetSerialNrW(m_nLSID, SerialNr, MaxLen);
         }
@@ -705,12 +706,12 @@ namespace CClassLStep
             return LSX_GetCalibRMOffsetSWAct(m_nLSID, ref X, ref Y, ref Z, ref A);
         }
 
-        public int MoveAbsVW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int MoveAbsVW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_MoveAbsVW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
         }
 
-        public int MoveRelVW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int MoveRelVW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_MoveRelVW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
         }
@@ -720,7 +721,7 @@ namespace CClassLStep
             return LSX_GetDeviationValue(m_nLSID, ref XD, ref YD, ref ZD, ref AD);
         }
 
-        public int SetAutoKommW([MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int SetAutoKommW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_SetAutoKommW(m_nLSID, Feedback, MaxLen);
         }
@@ -755,17 +756,17 @@ namespace CClassLStep
             return LSX_GetIndexTableDivider(m_nLSID, ref X, ref Y, ref Z, ref A);
         }
 
-        public int MoveTablePosAbsW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int MoveTablePosAbsW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_MoveTablePosAbsW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
         }
 
-        public int MoveTablePosRelW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int MoveTablePosRelW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_MoveTablePosRelW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
         }
 
-        public int MoveIndexTableW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int MoveIndexTableW(int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_MoveIndexTableW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
         }
@@ -826,10 +827,10 @@ namespace CClassLStep
         }
 
         /// <summary>
-        /// Coordinates are forwarded as given. MaxLen is passed independently of the string, so it
-        /// is the caller who keeps MaxLen and the length of Feedback consistent.
+        /// Coordinates are forwarded as given. MaxLen is passed independently of the buffer, so it
+        /// is the caller who keeps MaxLen and the capacity of Feedback consistent.
         /// </summary>
-        public int MixedMoveAbsW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int MixedMoveAbsW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_MixedMoveAbsW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
         }
@@ -838,7 +839,7 @@ namespace CClassLStep
         /// This has the same argument layout as MixedMoveAbsW and differs only in the native entry
         /// point it calls.
         /// </summary>
-        public int MixedMoveRelW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int MixedMoveRelW(double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_MixedMoveRelW(m_nLSID, X, Y, Z, A, Feedback, MaxLen);
         }
@@ -880,7 +881,7 @@ namespace CClassLStep
         /// Feedback and MaxLen are forwarded untouched, so the caller keeps them consistent, as
         /// with the other string-taking calls.
         /// </summary>
-        public int SetMoveSeqStatusW(int status, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen)
+        public int SetMoveSeqStatusW(int status, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen)
         {
             return LSX_SetMoveSeqStatusW(m_nLSID, status, Feedback, MaxLen);
         }
@@ -1004,7 +1005,7 @@ namespace CClassLStep
         /// Both strings and MaxLen are forwarded as given. TimeOut and ReadLine govern only the
         /// native read, and the wrapper adds no timing of its own.
         /// </summary>
-        public int SendStringPosCmdW([MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] string Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut)
+        public int SendStringPosCmdW([MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut)
         {
             return LSX_SendStringPosCmdW(m_nLSID, Str, Ret, MaxLen, ReadLine, TimeOut);
         }
@@ -1125,18 +1126,18 @@ namespace CClassLStep
         }
 
         /// <summary>
-        /// The driver is given the string and MaxLen as they stand, so MaxLen should not exceed the
-        /// length of VersDet.
+        /// The driver is given the buffer and MaxLen as they stand, so MaxLen should not exceed the
+        /// capacity of VersDet.
         /// </summary>
-        public int GetVersionStrDetW([MarshalAs(UnmanagedType.LPTStr)] string VersDet, int MaxLen)
+        public int GetVersionStrDetW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder VersDet, int MaxLen)
         {
             return LSX_GetVersionStrDetW(m_nLSID, VersDet, MaxLen);
         }
 
         /// <summary>
-        /// This has the same contract as GetVersionStrDetW, with APIVer as the target string.
+        /// This has the same contract as GetVersionStrDetW, with APIVer as the target buffer.
         /// </summary>
-        public int GetAPIVersionW([MarshalAs(UnmanagedType.LPTStr)] string APIVer, int MaxLen)
+        public int GetAPIVersionW([MarshalAs(UnmanagedType.LPTStr)] StringBuilder APIVer, int MaxLen)
         {
             return LSX_GetAPIVersionW(m_nLSID, APIVer, MaxLen);
         }

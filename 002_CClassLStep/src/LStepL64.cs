@@ -1,3 +1,4 @@
+using System.Text;
 using System.Runtime.InteropServices;
 
 namespace CClassLStep
@@ -164,7 +165,7 @@ namespace CClassLStep
 
         /* dllimport Strings-UnicodeBuffer */
         [DllImport(LStepDll)]
-        private static extern int LSX_GetStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Stat, int MaxLen);
+        private static extern int LSX_GetStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Stat, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_GetEncoderMask(int LSID, ref int Flags);
@@ -237,7 +238,7 @@ namespace CClassLStep
         /// ReadLine control how the native side waits for the reply.
         /// </summary>
         [DllImport(LStepDll)]
-        private static extern int LSX_SendStringW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] string Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut);
+        private static extern int LSX_SendStringW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetSpeedPoti(int LSID, [MarshalAs(UnmanagedType.Bool)] bool SpeedPoti);
@@ -249,7 +250,7 @@ namespace CClassLStep
         private static extern int LSX_SetAutoStatus(int LSID, int Value);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetStatusAxisW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string StatusAxisStr, int MaxLen);
+        private static extern int LSX_GetStatusAxisW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder StatusAxisStr, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetDigIO_Off(int LSID, int Index);
@@ -312,7 +313,7 @@ namespace CClassLStep
         private static extern int LSX_SetEncoderPosition(int LSID, [MarshalAs(UnmanagedType.Bool)] bool Value);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetVersionStrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Vers, int MaxLen);
+        private static extern int LSX_GetVersionStrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Vers, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_GetError(int LSID, ref int ErrorCode);
@@ -444,7 +445,7 @@ namespace CClassLStep
         private static extern int LSX_GetSwitches(int LSID, ref int Flags);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetSerialNrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string SerialNr, int MaxLen);
+        private static extern int LSX_GetSerialNrW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder SerialNr, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetCSOffset(int LSID, double X, double Y, double Z, double A);
@@ -459,16 +460,16 @@ namespace CClassLStep
         private static extern int LSX_GetCalibRMOffsetSWAct(int LSID, [MarshalAs(UnmanagedType.Bool)] ref bool X, [MarshalAs(UnmanagedType.Bool)] ref bool Y, [MarshalAs(UnmanagedType.Bool)] ref bool Z, [MarshalAs(UnmanagedType.Bool)] ref bool A);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_MoveAbsVW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_MoveAbsVW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_MoveRelVW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_MoveRelVW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_GetDeviationValue(int LSID, ref double XD, ref double YD, ref double ZD, ref double AD);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_SetAutoKommW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_SetAutoKommW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_GetAutoKomm(int LSID, [MarshalAs(UnmanagedType.Bool)] ref bool X, [MarshalAs(UnmanagedType.Bool)] ref bool Y, [MarshalAs(UnmanagedType.Bool)] ref bool Z, [MarshalAs(UnmanagedType.Bool)] ref bool A);
@@ -489,13 +490,13 @@ namespace CClassLStep
         private static extern int LSX_GetIndexTableDivider(int LSID, ref int X, ref int Y, ref int Z, ref int A);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_MoveTablePosAbsW(int LSID, int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_MoveTablePosAbsW(int LSID, int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_MoveTablePosRelW(int LSID, int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_MoveTablePosRelW(int LSID, int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_MoveIndexTableW(int LSID, int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_MoveIndexTableW(int LSID, int X, int Y, int Z, int A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetSpeedEnable(int LSID, [MarshalAs(UnmanagedType.Bool)] bool X, [MarshalAs(UnmanagedType.Bool)] bool Y, [MarshalAs(UnmanagedType.Bool)] bool Z, [MarshalAs(UnmanagedType.Bool)] bool A);
@@ -516,10 +517,10 @@ namespace CClassLStep
         private static extern int LSX_GetMixedMoveAxisMode(int LSID, ref int X, ref int Y, ref int Z, ref int A);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_MixedMoveAbsW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_MixedMoveAbsW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_MixedMoveRelW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_MixedMoveRelW(int LSID, double X, double Y, double Z, double A, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetMixedMovePos(int LSID, double X, double Y, double Z, double A);
@@ -540,7 +541,7 @@ namespace CClassLStep
         private static extern int LSX_GetMoveSeqStatusPos(int LSID, [MarshalAs(UnmanagedType.Bool)] ref bool status);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_SetMoveSeqStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_SetMoveSeqStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_GetMoveSeqStatus(int LSID, ref int status, ref int line);
@@ -602,7 +603,7 @@ namespace CClassLStep
         private static extern int LSX_WaitForAxisStop(int LSID, int AFlags, int ATimeoutValue, [MarshalAs(UnmanagedType.Bool)] ref bool ATimeout);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_SendStringPosCmdW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] string Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut);
+        private static extern int LSX_SendStringPosCmdW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Str, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Ret, int MaxLen, [MarshalAs(UnmanagedType.Bool)] bool ReadLine, int TimeOut);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetDigitalOutputs(int LSID, int Value);
@@ -659,10 +660,10 @@ namespace CClassLStep
         private static extern int LSX_SetXYAxisComp(int LSID, int Value);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetVersionStrDetW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string VersDet, int MaxLen);
+        private static extern int LSX_GetVersionStrDetW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder VersDet, int MaxLen);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetAPIVersionW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string APIVer, int MaxLen);
+        private static extern int LSX_GetAPIVersionW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder APIVer, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetCommandTimeout(int LSID, int AtoRead, int AtoMove, int AtoCalibrate);
@@ -971,7 +972,7 @@ namespace CClassLStep
         private static extern int LSX_GetSysStat(int LSID, ref int X, ref int Y, ref int Z, ref int R);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetSysStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Status, int MaxLen);
+        private static extern int LSX_GetSysStatusW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Status, int MaxLen);
 
         /// <summary>
         /// This bool has no MarshalAs attribute. The P/Invoke default for bool is still the 4-byte
@@ -1266,10 +1267,10 @@ namespace CClassLStep
         private static extern int LSX_GetStopAccel(int LSID, ref double XD, ref double YD, ref double ZD, ref double AD);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetVersionStrInfoW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string VersInfo, int MaxLen);
+        private static extern int LSX_GetVersionStrInfoW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder VersInfo, int MaxLen);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetStatusLimitW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Limit, int MaxLen);
+        private static extern int LSX_GetStatusLimitW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Limit, int MaxLen);
 
         /// <summary>
         /// These outputs are unsigned 32-bit values. Reading them into int would make the high bit
@@ -1396,7 +1397,7 @@ namespace CClassLStep
         private static extern int LSX_MoveAbsTVROSingleAxis(int LSID, int Axis, double Value, [MarshalAs(UnmanagedType.Bool)] bool Wait);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_GetStatusTVROW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string Stat, int MaxLen);
+        private static extern int LSX_GetStatusTVROW(int LSID, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Stat, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetTargetWindow(int LSID, double X, double Y, double Z, double A);
@@ -1616,13 +1617,13 @@ namespace CClassLStep
         private static extern int LSX_GetTrackBallOutPass(int LSID, ref int X, ref int Y, ref int Z, ref int A);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_SetDigInStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_SetDigInStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_GetDigInStatus(int LSID, ref int status);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_SetDigInExtStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] string Feedback, int MaxLen);
+        private static extern int LSX_SetDigInExtStatusW(int LSID, int status, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder Feedback, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_GetDigInExtStatus(int LSID, ref int status);
@@ -1728,7 +1729,7 @@ namespace CClassLStep
         private static extern int LSX_SetOsziCallBackFct(int LSID, TOsziCallBackFct pFct);
 
         [DllImport(LStepDll)]
-        private static extern int LSX_TranslateErrMsg(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string MsgIn, [MarshalAs(UnmanagedType.LPTStr)] string MsgOut, int MaxLen);
+        private static extern int LSX_TranslateErrMsg(int LSID, [MarshalAs(UnmanagedType.LPTStr)] string MsgIn, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder MsgOut, int MaxLen);
 
         [DllImport(LStepDll)]
         private static extern int LSX_SetCalibRMAccel(int LSID, double XD, double YD, double ZD, double AD);
