@@ -4,13 +4,9 @@ using System.Runtime.InteropServices;		// DLL support
 
 
 #region Typdefinitionen
-using nint = System.IntPtr;
 using DWORD = System.UInt32;
 
 using BYTE = System.Byte;
-using TProcessMessagesProc = System.IntPtr;		// NEU !!
-using TExtCallBackFct = System.IntPtr;		// NEU !!
-using TOsziCallBackFct = System.IntPtr;		// NEU !!
 #endregion
 
 
@@ -687,8 +683,8 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_FlushBuffer(int LSID, int AValue);
     /// <summary>
-    /// The callback is passed as a raw IntPtr, so no delegate marshalling happens here. Whatever
-    /// the pointer refers to must stay valid for as long as the driver may call it.
+    /// The callback is a delegate, which the driver gets as a function pointer. The delegate must
+    /// stay referenced for as long as the driver may call it.
     /// </summary>
     [DllImport(LStepDll, EntryPoint = "LSX_SetProcessMessagesProc")]
     private static extern int LSX_SetProcessMessagesProc(int LSID, TProcessMessagesProc pProc);
@@ -1702,8 +1698,8 @@ namespace CClassLStep
       CallingConvention = CallingConvention.StdCall, ExactSpelling = false)]
     private static extern int LSX_GetMotorType(int LSID, ref int X, ref int Y, ref int Z, ref int A);
     /// <summary>
-    /// Like the other callbacks, this is a raw IntPtr, and the caller owns the lifetime of what it
-    /// points to.
+    /// Like the other callbacks, this is a delegate, and the caller keeps it alive while the driver
+    /// may call it.
     /// </summary>
     [DllImport(LStepDll, EntryPoint = "LSX_SetOsziCallBackFct")]
     private static extern int LSX_SetOsziCallBackFct(int LSID, TOsziCallBackFct pFct);
